@@ -11,20 +11,20 @@ namespace garriren.BCF_REST_API.API.ProjectServices {
   /// a null result means either an error or unchanged data.
   /// </summary>
   public class projects_GET {
-    public static List<project_GET> Get(OAuth2 OAuth2ToUse) {
+    public static List<garriren.BCF_API.v1.Project_Services.project_GET> Get(OAuth2 OAuth2ToUse) {
       string ErrorMessage;
       string ServerETag;
 
       return Get(OAuth2ToUse, out ErrorMessage, null, out ServerETag);
     }
 
-    public static List<project_GET> Get(OAuth2 OAuth2ToUse, string ClientETag, out string ServerETag) {
+    public static List<garriren.BCF_API.v1.Project_Services.project_GET> Get(OAuth2 OAuth2ToUse, string ClientETag, out string ServerETag) {
       string ErrorMessage;
 
       return Get(OAuth2ToUse, out ErrorMessage, ClientETag, out ServerETag);
     }
 
-    public static List<project_GET> Get(OAuth2 OAuth2ToUse, out string ErrorMessage) {
+    public static List<garriren.BCF_API.v1.Project_Services.project_GET> Get(OAuth2 OAuth2ToUse, out string ErrorMessage) {
       string ServerETag;
 
       return Get(OAuth2ToUse, out ErrorMessage, null, out ServerETag);
@@ -33,17 +33,17 @@ namespace garriren.BCF_REST_API.API.ProjectServices {
     /// <summary>
     /// Zero page values and null sort and filter strings leave those query parameters out.
     /// </summary>
-    public static List<project_GET> Get(OAuth2 OAuth2ToUse, out string ErrorMessage, string ClientETag, out string ServerETag) {
+    public static List<garriren.BCF_API.v1.Project_Services.project_GET> Get(OAuth2 OAuth2ToUse, out string ErrorMessage, string ClientETag, out string ServerETag) {
       return Get(OAuth2ToUse, 0, 0, null, null, out ErrorMessage, ClientETag, out ServerETag);
     }
 
-    public static List<project_GET> Get(OAuth2 OAuth2ToUse, int StartPage, int PageSize, string SortingParameters, string FilteringParameters, out string ErrorMessage) {
+    public static List<garriren.BCF_API.v1.Project_Services.project_GET> Get(OAuth2 OAuth2ToUse, int StartPage, int PageSize, string SortingParameters, string FilteringParameters, out string ErrorMessage) {
       string ServerETag;
 
       return Get(OAuth2ToUse, StartPage, PageSize, SortingParameters, FilteringParameters, out ErrorMessage, null, out ServerETag);
     }
 
-    public static List<project_GET> Get(OAuth2 OAuth2ToUse, int StartPage, int PageSize, string SortingParameters, string FilteringParameters, out string ErrorMessage, string ClientETag, out string ServerETag) {
+    public static List<garriren.BCF_API.v1.Project_Services.project_GET> Get(OAuth2 OAuth2ToUse, int StartPage, int PageSize, string SortingParameters, string FilteringParameters, out string ErrorMessage, string ClientETag, out string ServerETag) {
       // The first parameter present gets "?" and the rest "&". For example, page 2 with page size
       // 20 gives "/1.0/projects?page=2&page_size=20". Sort and filter strings are appended as
       // given, without URL encoding.
@@ -68,7 +68,7 @@ namespace garriren.BCF_REST_API.API.ProjectServices {
         }
 
         try {
-          List<project_GET> Projects = Newtonsoft.Json.JsonConvert.DeserializeObject<List<project_GET>>(ResponseString);
+          List<garriren.BCF_API.v1.Project_Services.project_GET> Projects = Newtonsoft.Json.JsonConvert.DeserializeObject<List<garriren.BCF_API.v1.Project_Services.project_GET>>(ResponseString);
 
           ErrorMessage = null;
 
