@@ -641,7 +641,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
             ShowProgressText("Download state: " + result);
 
-            if (result == OperationResult.Complete)
+            if (result == OperationResult.success)
             {
                 // save in temp file
                 var tempFile = Path.GetTempFileName();
@@ -659,7 +659,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
             ShowProgressText("Upload state: " + result);
 
-            if (result == OperationResult.Complete)
+            if (result == OperationResult.success)
             {
                 var objectId = client.GetObjectId(handle);
 
