@@ -220,6 +220,26 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             return bResult;
         }
 
+        bool IBcfServiceClient.GetCreateProjectResult(nint handle, out BcfProjectItem results)
+        {
+            return ((IBcfServiceClient)this).GetProjectInfo(handle, out results);
+        }
+
+        /// <summary>
+        /// The BCF client has no project deletion: this shows a message and returns a zero handle.
+        /// </summary>
+        nint IBcfServiceClient.StartDeleteProject(string filter)
+        {
+            MessageBox.Show("Exception: Deleting a project is not supported by the BCF client.");
+            return IntPtr.Zero;
+        }
+
+        bool IBcfServiceClient.GetDeleteProjectResult(nint handle, out OperationResult results)
+        {
+            results = OperationResult.failure;
+            return false;
+        }
+
 
         /// <summary>
         /// The server's response to the POST is stored in sProject. After this, the handle can be
@@ -1068,12 +1088,12 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         bool IFileService.GetUploadResult(nint handle, out OperationResult result)
         {
             bool bResult = false;
-            result = OperationResult.Pending;
+            result = OperationResult.pending;
 
             BCFRequestState state = GetActiveRequest(handle);
             if (state != null && state.bComplete)
             {
-                result = OperationResult.Success;
+                result = OperationResult.success;
                 bResult = true;
             }
             return bResult;
@@ -1108,12 +1128,12 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         bool IFileService.GetDownloadResult(nint handle, out OperationResult result)
         {
             bool bResult = false;
-            result = OperationResult.Pending;
+            result = OperationResult.pending;
 
             BCFRequestState state = GetActiveRequest(handle);
             if (state != null && state.bComplete)
             {
-                result = OperationResult.Success;
+                result = OperationResult.success;
                 bResult = true;
             }
             return bResult;

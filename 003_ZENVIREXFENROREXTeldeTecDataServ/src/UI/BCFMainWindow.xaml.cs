@@ -424,7 +424,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
             client.GetDownloadResult(handle, out OperationResult result);
             ShowProgressText("Download state: " + result.ToString());
 
-            if (result == OperationResult.Success)
+            if (result == OperationResult.success)
             {
                 // GetTempFileName creates an empty file with a unique name in the temp folder and
                 // returns its path, and the download is saved to that path. The result box is
