@@ -20,6 +20,15 @@ namespace garriren.BCF_REST_API.REST {
         /// </summary>
         private string[] _HTTPBasicCredentials = null;
 
+        /// <summary>
+        /// The HTTP method the request is sent with.
+        /// </summary>
+        protected virtual string Verb {
+            get {
+                return "PUT";
+            }
+        }
+
         // *************************
         // Public Accessor Interface
         // *************************
@@ -241,9 +250,9 @@ namespace garriren.BCF_REST_API.REST {
             try {
                 //Create the WebRequest, and set the method.
                 HttpWebRequest Web_Request = (HttpWebRequest)WebRequest.Create(URL);
-                // The verb sent is set here and nowhere else, so this line alone decides the HTTP
-                // method the service receives.
-                Web_Request.Method = "PUT";
+                // The verb sent is set here and nowhere else: Verb, which Perform_POST and
+                // Perform_PUT give their own.
+                Web_Request.Method = Verb;
 
                 //Determine the Authentication Mechanism...
                 if (OAuth2Info != null) {
