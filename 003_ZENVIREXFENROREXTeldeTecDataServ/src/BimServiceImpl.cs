@@ -258,7 +258,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 bool bResult = bimService.deleteProject(state.keyOid);
                 state.bComplete = true;
                 state.sActionState = new sLongActionState();
-                state.sActionState.state = bResult ? sActionState.FINISHED : sActionState.ERROR;
+                state.sActionState.state = bResult ? sActionState.FINISHED : sActionState.AS_ERROR;
                 return AddActiveRequest(state);
             }
             catch (Exception exc)
@@ -267,23 +267,23 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             }
         }
         /// <summary>
-        /// Any state other than FINISHED reports OperationFailed; both outcomes end the operation.
+        /// Any state other than FINISHED reports failure; both outcomes end the operation.
         /// </summary>
         bool IBimServiceClient.GetDeleteProjectResult(IntPtr handle, out OperationResult result)
         {
             bool operationFinished = false;
-            result = OperationResult.Invalid;
+            result = OperationResult.none;
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
                 if (state.sActionState.state == sActionState.FINISHED)
                 {
-                    result = OperationResult.OperationCompleted;
+                    result = OperationResult.success;
                     operationFinished = true;
                 }
                 else
                 {
-                    result = OperationResult.OperationFailed;
+                    result = OperationResult.failure;
                     operationFinished = true;
                 }
             }
@@ -497,12 +497,12 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
 
         /// <summary>
         /// Fetches the prepared file for the action id, then asks the server to release that long
-        /// action. A null result ends the operation but leaves the result Invalid.
+        /// action. A null result ends the operation but leaves the result none.
         /// </summary>
         bool IFileService.GetDownloadResult(IntPtr handle, out OperationResult result)
         {
             bool operationFinished = false;
-            result = OperationResult.Invalid;
+            result = OperationResult.none;
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
@@ -513,7 +513,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 if (downloadResult != null)
                 {
                     state.sDownloadResult = downloadResult;
-                    result = OperationResult.OperationCompleted;
+                    result = OperationResult.success;
                 }
                 operationFinished = true;
                 EndpointAddress addrService = new EndpointAddress(m_ServiceURI + "/soap11/ServiceInterface");
@@ -609,24 +609,24 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             }
         }
         /// <summary>
-        /// Same rule as the delete result: FINISHED gives OperationCompleted and anything else
-        /// gives OperationFailed.
+        /// Same rule as the delete result: FINISHED gives success and anything else
+        /// gives failure.
         /// </summary>
         bool IFileService.GetUploadResult(IntPtr handle, out OperationResult result)
         {
             bool operationFinished = false;
-            result = OperationResult.Invalid;
+            result = OperationResult.none;
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
                 if (state.sActionState.state == sActionState.FINISHED)
                 {
-                    result = OperationResult.OperationCompleted;
+                    result = OperationResult.success;
                     operationFinished = true;
                 }
                 else
                 {
-                    result = OperationResult.OperationFailed;
+                    result = OperationResult.failure;
                     operationFinished = true;
                 }
             }

@@ -484,7 +484,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
             // Any state other than Completed is shown only in the status bar, and nothing is
             // saved.
-            if (state == OperationResult.Completed)
+            if (state == OperationResult.success)
             {
                 // GetTempFileName creates an empty, uniquely named file, and the download is then
                 // written into that path.
