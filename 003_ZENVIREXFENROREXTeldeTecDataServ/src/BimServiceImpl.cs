@@ -276,7 +276,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
-                if (state.sActionState.state == sActionState.FINISHED)
+                if (state.sActionState != null && state.sActionState.state == sActionState.FINISHED)
                 {
                     result = OperationResult.success;
                     operationFinished = true;
@@ -619,7 +619,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
-                if (state.sActionState.state == sActionState.FINISHED)
+                if (state.sActionState != null && state.sActionState.state == sActionState.FINISHED)
                 {
                     result = OperationResult.success;
                     operationFinished = true;
