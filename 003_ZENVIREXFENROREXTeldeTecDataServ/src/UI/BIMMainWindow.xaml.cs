@@ -482,7 +482,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
             ShowProgressText("Download state: " + state.ToString());
 
-            // Any state other than Completed is shown only in the status bar, and nothing is
+            // Any state other than success is shown only in the status bar, and nothing is
             // saved.
             if (state == OperationResult.success)
             {
