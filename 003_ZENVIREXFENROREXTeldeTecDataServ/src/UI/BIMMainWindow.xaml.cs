@@ -482,9 +482,9 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
             ShowProgressText("Download state: " + state.ToString());
 
-            // Any state other than Completed is shown only in the status bar, and nothing is
+            // Any state other than success is shown only in the status bar, and nothing is
             // saved.
-            if (state == OperationResult.Completed)
+            if (state == OperationResult.success)
             {
                 // GetTempFileName creates an empty, uniquely named file, and the download is then
                 // written into that path.
