@@ -2,7 +2,7 @@
 // It serves the calls the BIM service makes (POST /soap11/<Interface>, SOAPAction "<op>") from its own
 // in-memory store: projects, revisions (the checked-in IFC STEP files), serializers and long actions.
 // Requests come as MTOM (xop:Include parts resolved) or plain SOAP; replies always go out as MTOM.
-// Start: mono BimServer.exe <port> <user> <password>
+// Start: mono BimServer.exe <port> <user> <password> [project name …] (the named projects are created at start)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -50,10 +50,24 @@ namespace BimServerStub
 
         public static void Main(string[] args)
         {
-            using (new BimServer(int.Parse(args[0]), args[1], args[2]))
+            using (var server = new BimServer(int.Parse(args[0]), args[1], args[2]))
             {
+                foreach (string name in args.Skip(3))
+                    server.AddProject(name, "ifc2x3tc1");
                 Console.WriteLine("BIM server stand-in on http://127.0.0.1:" + args[0] + "/soap11/");
                 Thread.Sleep(Timeout.Infinite);
+            }
+        }
+
+        Project AddProject(string name, string schema)
+        {
+            lock (projects)
+            {
+                if (projects.Values.Any(p => p.Name == name && !p.Deleted))
+                    throw new Exception("Project name must be unique: " + name);
+                var project = new Project { Oid = ++lastOid, Name = name, Schema = schema, Created = DateTime.UtcNow };
+                projects.Add(project.Oid, project);
+                return project;
             }
         }
 
@@ -183,12 +197,7 @@ namespace BimServerStub
                     long parent = GetProject(L("poid")).Oid;
                     return projects.Values.Where(p => p.ParentId == parent).Select(ProjectXml).ToList();
                 case "Bimsie1ServiceInterface.addProject":
-                    string name = Arg(call, "projectName");
-                    if (projects.Values.Any(p => p.Name == name && !p.Deleted))
-                        throw new Exception("Project name must be unique: " + name);
-                    var project = new Project { Oid = ++lastOid, Name = name, Schema = Arg(call, "schema"), Created = DateTime.UtcNow };
-                    projects.Add(project.Oid, project);
-                    return ProjectXml(project);
+                    return ProjectXml(AddProject(Arg(call, "projectName"), Arg(call, "schema")));
                 case "Bimsie1ServiceInterface.deleteProject":
                     GetProject(L("poid")).Deleted = true;
                     return new XElement("return", true);
