@@ -39,20 +39,20 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         #region Common
 
         /// <summary>
-        /// Completion alone decides the result. A finished request gives Done even when sError
-        /// holds a message. An unknown or unfinished handle gives Failed and false.
+        /// Completion alone decides the result. A finished request gives success even when sError
+        /// holds a message. An unknown or unfinished handle gives failure and false.
         /// </summary>
         private bool GetOperationResult(IntPtr handle, out OperationResult result)
         {
             bool bResult = false;
 
-            result = OperationResult.Failed;
+            result = OperationResult.failure;
 
             GARTARAServiceImpl.GARTARARequestState requestState = GetActiveRequest(handle);
             if (requestState != null &&
                 requestState.bComplete == true)
             {
-                result = OperationResult.Done;
+                result = OperationResult.success;
                 bResult = true;
             }
 
@@ -272,7 +272,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                     document.Add("document", documentBase);
 
                     string body = document.ToString();
-                    request.AddParameter(request.JsonSerializer.ContentType, body, ParameterType.RequestBody);
+                    request.AddParameter("application/json", body, ParameterType.RequestBody);
 
                     response = client.Execute(request);
 
@@ -472,7 +472,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 // Only the project part of the location is sent; a folder part, if present, is
                 // dropped. Example: "7:3" sends project_id "7", and a bare "7" also sends "7".
                 string body = "{ \"folder\": { \"name\": \"" + sNewFolderName + "\", \"project_id\": \"" + ProjectIDFromLocationOid(sLocationId) + "\" } }";
-                request.AddParameter(request.JsonSerializer.ContentType, body, ParameterType.RequestBody);
+                request.AddParameter("application/json", body, ParameterType.RequestBody);
                 IRestResponse response = client.Execute(request);
                 string content = response.Content;
                 // Both 200 and 201 count as created. An empty body on failure falls back to the
@@ -555,7 +555,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 results.Oid = folder.Id.ToString();
                 results.Name = folder.Name;
                 results.LocationOid = folder.Project_id.ToString();
-                results.ItemType = EFolderItemType.Folder;
+                results.ItemType = EFolderItemType.typeFolder;
                 results.Path = folder.Ancestry;
                 // These two dates come from the server strings and parse under the current
                 // culture, like the other Get methods.
@@ -968,7 +968,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 request.AddHeader("Accept", "application/json");
                 request.AddHeader("Authorization", m_Credentials.ToBasicAuth());
                 string body = "{ \"project\": { \"name\": \"" + newProject.Name + "\", \"description\": \"" + newProject.Description + "\" } }";
-                request.AddParameter(request.JsonSerializer.ContentType, body, ParameterType.RequestBody);
+                request.AddParameter("application/json", body, ParameterType.RequestBody);
 
                 IRestResponse response = client.Execute(request);
                 string content = response.Content;
@@ -1247,7 +1247,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 request.AddHeader("Accept", "application/json");
                 request.AddHeader("Authorization", m_Credentials.ToBasicAuth());
                 string body = "{ \"role\": { \"name\": \"" + sRoleName + "\", \"permission\": \"" + sPermission + "\", \"project_id\": \"" + sProjectId + "\" } }";
-                request.AddParameter(request.JsonSerializer.ContentType, body, ParameterType.RequestBody);
+                request.AddParameter("application/json", body, ParameterType.RequestBody);
                 IRestResponse response = client.Execute(request);
                 string content = response.Content;
                 if (response.StatusCode == HttpStatusCode.OK ||
@@ -1287,7 +1287,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 request.AddHeader("Accept", "application/json");
                 request.AddHeader("Authorization", m_Credentials.ToBasicAuth());
                 string body = "{ \"role\": { \"name\": \"" + sRoleName + "\", \"permission\": \"" + sPermission + "\", \"project_id\": \"" + sProjectId + "\" } }";
-                request.AddParameter(request.JsonSerializer.ContentType, body, ParameterType.RequestBody);
+                request.AddParameter("application/json", body, ParameterType.RequestBody);
                 IRestResponse response = client.Execute(request);
                 string content = response.Content;
                 // An update counts only 200 as success, while create also accepts 201.
