@@ -1,7 +1,7 @@
 // Stand-in for a GARTARA REST server, for tests and examples. It keeps projects, folders, documents (with
 // their file bytes), roles and users in memory and serves them as JSON under http://127.0.0.1:<port>/api,
 // to the one user (user id 1) whose name and password it is started with (HTTP Basic authentication).
-// Start: mono GartaraServer.exe <port> <user> <password>
+// Start: mono GartaraServer.exe <port> <user> <password> [project name …] (the named projects are created at start)
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -39,6 +39,8 @@ public class GartaraServer : IDisposable
     {
         using (var server = new GartaraServer(int.Parse(args[0]), args[1], args[2]))
         {
+            foreach (string name in args.Skip(3))
+                server.Add("projects", new JObject { ["name"] = name, ["description"] = "", ["user_id"] = 1 });
             Console.WriteLine("GARTARA stand-in at " + server.Url);
             Thread.Sleep(Timeout.Infinite);
         }
