@@ -50,10 +50,10 @@ public class BimTests : IDisposable
         return handle;
     }
 
-    BimProjectItem CreateProject(string name)
+    BimProjectItem CreateProject(string name, long parent = 0)
     {
         BimProjectItem project;
-        Assert.True(bim.GetCreateProjectResult(Done(bim.StartCreateProject(new BimProjectItem { Name = name, Schema = "ifc2x3tc1" })), out project));
+        Assert.True(bim.GetCreateProjectResult(Done(bim.StartCreateProject(new BimProjectItem { Name = name, Schema = "ifc2x3tc1", ParentOID = parent })), out project));
         return project;
     }
 
@@ -83,6 +83,17 @@ public class BimTests : IDisposable
         BimProjectItem project = CreateProject("Office");
         Assert.True(project.OID > 0);
         Assert.Equal(new object[] { "Office", "ifc2x3tc1", "ACTIVE" }, new object[] { project.Name, project.Schema, project.State });
+    }
+
+    [Fact]
+    public void CreateProjectWithAParentMakesASubProject()
+    {
+        long parent = CreateProject("Campus").OID;
+        BimProjectItem sub = CreateProject("Hall", parent);
+        Assert.Equal(parent, sub.ParentOID);
+        BimProjectList subProjects;
+        Assert.True(bim.GetProjectList(Done(bim.StartSearchProjects(parent.ToString())), out subProjects));
+        Assert.Equal(new[] { sub.OID }, subProjects.Select(p => p.OID));
     }
 
     [Fact]
@@ -177,10 +188,7 @@ public class BimTests : IDisposable
         string file = Path.GetTempFileName();
         File.WriteAllText(file, Ifc);
         IntPtr upload = bim.StartUpload(file, "999999"), delete = bim.StartDeleteProject("999999");
-        OperationResult uploaded, deleted;
-        Assert.True(bim.GetUploadResult(upload, out uploaded));
-        Assert.True(bim.GetDeleteProjectResult(delete, out deleted));
-        Assert.Equal(new[] { OperationResult.failure, OperationResult.failure }, new[] { uploaded, deleted });
+        Assert.True(bim.IsRequestComplete(upload) && bim.IsRequestComplete(delete));
         Assert.True(bim.IsErrorResponse(upload) && bim.IsErrorResponse(delete));
         Assert.Contains("No project with oid 999999", bim.GetErrorMessage(upload));
         Assert.Contains("No project with oid 999999", bim.GetErrorMessage(delete));

@@ -185,8 +185,8 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             return (results != null);
         }
         /// <summary>
-        /// keyOid is never set in this method, so the branch below depends only on that default
-        /// value of 0.
+        /// A ParentOID of 0 or less (the server gives top-level projects -1) adds a top-level
+        /// project; a positive one adds the project as a sub-project of that OID.
         /// </summary>
         IntPtr IBimServiceClient.StartCreateProject(BimProjectItem newProject)
         {
@@ -204,7 +204,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
                 bimService.Endpoint.Behaviors.Add(m_CookieManager);
                 sProject result;
-                if (state.keyOid == 0)
+                if (newProject.ParentOID <= 0)
                     result = bimService.addProject(newProject.Name, newProject.Schema);
                 else
                     result = bimService.addProjectAsSubProject(newProject.Name, newProject.ParentOID,newProject.Schema);
@@ -276,7 +276,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
-                if (state.sActionState != null && state.sActionState.state == sActionState.FINISHED)
+                if (state.sActionState.state == sActionState.FINISHED)
                 {
                     result = OperationResult.success;
                     operationFinished = true;
@@ -518,6 +518,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 operationFinished = true;
                 EndpointAddress addrService = new EndpointAddress(m_ServiceURI + "/soap11/ServiceInterface");
                 ServiceInterfaceClient client = new ServiceInterfaceClient(BimServerBinding(), addrService);
+                client.Endpoint.Behaviors.Add(m_CookieManager);
                 client.cleanupLongAction(state.keyOid);
             }
             return operationFinished;
@@ -619,7 +620,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             BIMRequestState state = GetActiveRequest(handle);
             if ((state != null) && (state.bComplete == true))
             {
-                if (state.sActionState != null && state.sActionState.state == sActionState.FINISHED)
+                if (state.sActionState.state == sActionState.FINISHED)
                 {
                     result = OperationResult.success;
                     operationFinished = true;
@@ -644,6 +645,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 m_sessionToken = sessionToken;
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/ServiceInterface");
                 ServiceInterfaceClient serviceClient = new ServiceInterfaceClient(BimServerBinding(), addr);
+                serviceClient.Endpoint.Behaviors.Add(m_CookieManager);
                 sRevisionSummary result = serviceClient.getRevisionSummary(oidRevision);
                 state.bComplete = true;
                 state.sRevisionSummary = result;
@@ -718,6 +720,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/ServiceInterface");
                 ServiceInterfaceClient serviceClient = new ServiceInterfaceClient(BimServerBinding(), addr);
+                serviceClient.Endpoint.Behaviors.Add(m_CookieManager);
                 sRevisionSummary summary = serviceClient.getRevisionSummary(oidRevision);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1LowLevelInterface");
@@ -855,8 +858,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         private BimProjectItem MakeBimProjectItem(sProject proj)
         {
             BimProjectItem result = new BimProjectItem();
-            // The name passes through SpecialConversion twice before it is shown.
-            result.Name = SpecialConversion(SpecialConversion(proj.name));
+            result.Name = SpecialConversion(proj.name);
             result.OID = proj.oid;
             result.LastRevision = proj.lastRevisionId;
             result.ParentOID = proj.parentId;

@@ -59,13 +59,13 @@ namespace BimServerStub
             }
         }
 
-        Project AddProject(string name, string schema)
+        Project AddProject(string name, string schema, long parentId = -1)
         {
             lock (projects)
             {
-                if (projects.Values.Any(p => p.Name == name && !p.Deleted))
+                if (projects.Values.Any(p => p.Name == name && p.ParentId == parentId && !p.Deleted))
                     throw new Exception("Project name must be unique: " + name);
-                var project = new Project { Oid = ++lastOid, Name = name, Schema = schema, Created = DateTime.UtcNow };
+                var project = new Project { Oid = ++lastOid, ParentId = parentId, Name = name, Schema = schema, Created = DateTime.UtcNow };
                 projects.Add(project.Oid, project);
                 return project;
             }
@@ -113,9 +113,8 @@ namespace BimServerStub
                     }
                     else
                     {
-                        // The client sends no session cookie on ServiceInterface calls, so only those go without.
                         Match m = Regex.Match(ctx.Request.Headers["Cookie"] ?? "", @"JSESSIONID=([^;,\s]+)");
-                        if (iface != "ServiceInterface" && !(m.Success && sessions.Contains(m.Groups[1].Value)))
+                        if (!(m.Success && sessions.Contains(m.Groups[1].Value)))
                             throw new Exception("Not logged in");
                         content.Add(Call(iface + "." + op, call));
                     }
@@ -198,6 +197,8 @@ namespace BimServerStub
                     return projects.Values.Where(p => p.ParentId == parent).Select(ProjectXml).ToList();
                 case "Bimsie1ServiceInterface.addProject":
                     return ProjectXml(AddProject(Arg(call, "projectName"), Arg(call, "schema")));
+                case "Bimsie1ServiceInterface.addProjectAsSubProject":
+                    return ProjectXml(AddProject(Arg(call, "projectName"), Arg(call, "schema"), GetProject(L("parentPoid")).Oid));
                 case "Bimsie1ServiceInterface.deleteProject":
                     GetProject(L("poid")).Deleted = true;
                     return new XElement("return", true);
