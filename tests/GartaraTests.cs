@@ -71,6 +71,8 @@ public class GartaraTests : IDisposable
         string folderId = CreateFolder(id);
         Assert.True(client.GetProjectList(Ok(client.StartSearchProjects("")), out var projects));
         Assert.Equal("Schule", projects.Single(p => p.ID == id).Name);
+        Assert.True(client.GetProjectList(Ok(client.StartSearchProjects(id)), out var found));
+        Assert.Equal(id, found.Single().ID);
 
         Assert.True(client.GetProjectInfo(Ok(client.StartGetProjectInfo(id)), out var project));
         Assert.Equal(new[] { "Schule", "Neubau", "1" }, new[] { project.Name, project.Description, project.UserID });
@@ -92,6 +94,7 @@ public class GartaraTests : IDisposable
         Assert.Equal(id, roles.Single().ID);
         Assert.True(client.GetRoleInfo(Ok(client.StartGetRoleInfo(id)), out var role));
         Assert.Equal("Planer", role.Name);
+        Assert.False(client.GetRoleInfo(Ok(client.StartGetRoleInfo("")), out role));
 
         Assert.True(client.GetUpdateRoleResult(Ok(client.StartUpdateRole(id, projectId, "Leitung", "write")), out role));
         client.GetRoleInfo(Ok(client.StartGetRoleInfo(id)), out role);
@@ -138,6 +141,9 @@ public class GartaraTests : IDisposable
             using (var md5 = MD5.Create())
                 Assert.Equal(BitConverter.ToString(md5.ComputeHash(content)).Replace("-", "").ToLowerInvariant(), ((GartaraFileItem)details).MD5);
 
+            string roleId = CreateRole(projectId);
+            Assert.Equal(file.Oid, roleId);
+            Success(client.GetDeleteRoleResult(Ok(client.StartDeleteRole(roleId)), out var roleDeleted), roleDeleted);
             var handle = Ok(client.StartDownload(folderId, file.Oid));
             Success(client.GetDownloadResult(handle, out var downloaded), downloaded);
             Assert.True(client.SaveDownloadFile(handle, download));

@@ -757,8 +757,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             {
                 GARTARARequestState requestState = new GARTARARequestState();
                 // An empty parent lists all projects into sProjects. Otherwise the single project
-                // goes to sProject, which GetProjectList ignores, so it returns true with an empty
-                // list; GetProjectInfo reads that field.
+                // is wrapped in a one-element list, so GetProjectList handles both cases the same way.
                 if (string.IsNullOrWhiteSpace(parentOid))
                 {
                     IRestResponse response;
@@ -790,7 +789,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                     string content = response.Content;
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        requestState.sProject = Project.FromJson(content);
+                        requestState.sProjects = new Projects { ProjectList = new ObservableCollection<Project> { Project.FromJson(content) } };
                     }
                     else
                     {
@@ -1173,7 +1172,8 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             try
             {
                 GARTARARequestState requestState = new GARTARARequestState();
-                // Both branches store into sRole, the field GetRoleInfo reads.
+                // With an empty id all roles are listed into sRoles, and GetRoleInfo then reports
+                // false because sRole stays null.
                 if (string.IsNullOrWhiteSpace(sRoleId))
                 {
                     IRestResponse response;
@@ -1185,7 +1185,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                     string content = response.Content;
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        requestState.sRole = GARTARA.Role.FromJson(content);
+                        requestState.sRoles = Roles.FromJson(content);
                     }
                     else
                     {

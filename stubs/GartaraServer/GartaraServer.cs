@@ -140,7 +140,8 @@ public class GartaraServer : IDisposable
         else if (route == "DELETE id" && kind != "users")
         {
             list.Remove(item);
-            files.Remove(id);
+            if (kind == "documents")
+                files.Remove(id);
             Reply(response, 204, new byte[0], "application/json");
         }
         else
