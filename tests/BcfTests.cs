@@ -126,10 +126,15 @@ public class BcfTests : IDisposable
         var uploaded = Api.BCF_Services.Document.document_POST.Get(client, project, new MemoryStream(data), "plan.pdf", out string error);
         Assert.Null(error);
         Assert.Equal("plan.pdf", uploaded.Single().filename);
+        Assert.Equal(data, Stored(uploaded.Single()));
+    }
+
+    private byte[] Stored(Dto.BCF_Services.Document.document_GET document)
+    {
         using (var web = new WebClient())
         {
             web.Headers["Authorization"] = "Bearer " + client.Token;
-            Assert.Equal(data, web.DownloadData(server.BaseUrl + "/1.0/projects/" + project.project_id + "/documents/" + uploaded.Single().guid));
+            return web.DownloadData(server.BaseUrl + "/1.0/projects/" + project.project_id + "/documents/" + document.guid);
         }
     }
 
@@ -191,6 +196,15 @@ public class BcfTests : IDisposable
         Assert.Equal("Tower", projects.Single().name);
         Assert.NotEqual(expired, client.Token);
         Assert.Contains(client.Token, Settings.Default.SavedOAuth2);
+
+        server.ExpireTokens();
+        string file = Path.GetTempFileName();
+        byte[] data = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+        File.WriteAllBytes(file, data);
+        using (var stream = File.OpenRead(file))
+            Assert.Equal(data, Stored(Api.BCF_Services.Document.document_POST.Get(client, project, stream, "plan.pdf", out error).Single()));
+        Assert.Null(error);
+        File.Delete(file);
     }
 
     [Fact]

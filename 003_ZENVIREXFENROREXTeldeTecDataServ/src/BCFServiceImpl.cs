@@ -734,10 +734,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                                 UpDirection = new Point(v.perspective_camera.camera_up_vector.x, v.perspective_camera.camera_up_vector.y, v.perspective_camera.camera_up_vector.z),
                                 FieldOfView = v.perspective_camera.field_of_view
                             };
-                            // The perspective camera is also written to OrthogonalCamera. When a
-                            // viewpoint has both cameras, the perspective one overwrites the
-                            // orthogonal one.
-                            item.OrthogonalCamera = camera;
+                            item.PerspectiveCamera = camera;
                         }
 
 

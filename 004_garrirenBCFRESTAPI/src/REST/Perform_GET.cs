@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Net;
 using System.IO;
 
@@ -15,22 +14,6 @@ namespace garriren.BCF_REST_API.REST
         public string URL { get; set; }
         // Optional Properties
         public OAuth2 OAuth2Info { get; set; }
-        private string[] _HTTPBasicCredentials;
-        public string[] HTTPBasicCredentials
-        {
-            get
-            {
-                return _HTTPBasicCredentials;
-            }
-            set
-            {
-                if (value != null && value.Length != 2)
-                {
-                    throw new ArgumentException("HTTP Basic Authentication Credentials must be an array of length 2.");
-                }
-                _HTTPBasicCredentials = value;
-            }
-        }
 
         // Constructors
         public Perform_GET(string GivenURL)
@@ -47,13 +30,9 @@ namespace garriren.BCF_REST_API.REST
                 {
                     OAuth2Info = (OAuth2)GivenAuthenticationInformation;
                 }
-                else if (GivenAuthenticationInformation is string[])
-                {
-                    HTTPBasicCredentials = (string[])GivenAuthenticationInformation;
-                }
                 else
                 {
-                    throw new ArgumentException("GivenAuthenticationInformation must be OAuth2 or string[].");
+                    throw new ArgumentException("GivenAuthenticationInformation must be OAuth2.");
                 }
             }
         }
@@ -141,12 +120,6 @@ namespace garriren.BCF_REST_API.REST
             if (OAuth2Info != null)
             {
                 R.Headers["Authorization"] = "Bearer " + OAuth2Info.Token;
-            }
-            else if (HTTPBasicCredentials != null)
-            {
-                string THTTPBasicCredentials = HTTPBasicCredentials[0] + ":" + HTTPBasicCredentials[1];
-                string Base64HTTPBasicCredentials = Convert.ToBase64String(Encoding.Default.GetBytes(THTTPBasicCredentials));
-                R.Headers["Authorization"] = "Basic " + Base64HTTPBasicCredentials;
             }
             try
             {

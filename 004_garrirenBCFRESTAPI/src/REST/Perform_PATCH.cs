@@ -25,7 +25,7 @@ namespace garriren.BCF_REST_API.REST {
         /// </summary>
         protected virtual string Verb {
             get {
-                return "PUT";
+                return "PATCH";
             }
         }
 
@@ -98,6 +98,11 @@ namespace garriren.BCF_REST_API.REST {
         private string _PATCHBodyString { get; set; }
         private byte[] _PATCHBodyBytes { get; set; }
         private System.IO.Stream _PATCHBodyStream { get; set; }
+
+        /// <summary>
+        /// Where the first attempt started reading a seekable body stream, so a retry sends the same body.
+        /// </summary>
+        private long _PATCHBodyStreamStart { get; set; }
 
         /// <summary>
         /// The Content-Type header to send with the request.
@@ -282,8 +287,13 @@ namespace garriren.BCF_REST_API.REST {
                 //Set the PATCH value.
                 if (_PATCHBodyStream != null) {
                     // Copying starts at the stream's current position, so the caller must position
-                    // the stream before the request; after one attempt it sits at its end, and a
-                    // retry copies from there.
+                    // the stream before the request; a retry puts it back where the first attempt
+                    // started it.
+                    if (SecondTry) {
+                        _PATCHBodyStream.Position = _PATCHBodyStreamStart;
+                    } else if (_PATCHBodyStream.CanSeek) {
+                        _PATCHBodyStreamStart = _PATCHBodyStream.Position;
+                    }
                     _PATCHBodyStream.CopyTo(Web_Request.GetRequestStream());
                 } else if (_PATCHBodyString != null) {
                     // Disposing the writer closes the request stream, which completes the body
