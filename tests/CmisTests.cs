@@ -169,6 +169,17 @@ public class CmisTests : IDisposable
     }
 
     [Fact]
+    public void EmptyRepositoryIdEndsInAnError()
+    {
+        var handle = m_client.StartSearchFolders("", "");
+        Assert.True(m_client.IsErrorResponse(handle));
+        Assert.Contains("Unknown repository", m_client.GetErrorMessage(handle));
+        CmisRepositoryList repositories;
+        m_client.GetRepositoryList(m_client.StartSearchRepositories(""), out repositories);
+        Assert.Equal(new[] { "alpha", "beta" }, repositories.Select(r => r.ID));
+    }
+
+    [Fact]
     public void UnknownObjectIdEndsInAnError()
     {
         var handle = m_client.StartGetProperties("alpha", "nosuchid");

@@ -30,7 +30,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             public CmisPropertyList properties = new CmisPropertyList();
             public FolderItemList folders = new FolderItemList();
             public DocumentItemList documents = new DocumentItemList();
-            public FolderItem folder;
+            public FolderItem folder = new FolderItem();
             public DocumentItem document;
             public byte[] content;
             public string sObjectId;

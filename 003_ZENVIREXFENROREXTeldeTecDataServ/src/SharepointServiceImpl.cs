@@ -465,7 +465,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                             Mode = System.ServiceModel.BasicHttpSecurityMode.Transport,
                             Transport =
                             {
-                                ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Digest
+                                ClientCredentialType = System.ServiceModel.HttpClientCredentialType.Basic
                             },
                             Message =
                             {

@@ -151,18 +151,18 @@ namespace DotCMIS.Client.Impl
 
         public IList<IRepository> GetRepositories(IDictionary<string, string> parameters)
         {
-            return Directory.GetDirectories(RootFolder(parameters)).OrderBy(d => d)
-                .Select(d => (IRepository)new Repository(Path.GetFileName(d))).ToList();
+            return Directory.GetDirectories(RootFolder(parameters)).Select(Path.GetFileName).Where(n => n != ".cmis").OrderBy(n => n)
+                .Select(n => (IRepository)new Repository(n)).ToList();
         }
 
         public ISession CreateSession(IDictionary<string, string> parameters)
         {
-            string folder = Path.Combine(RootFolder(parameters), parameters[SessionParameter.RepositoryId]);
-            if (!Directory.Exists(folder))
-                throw new ArgumentException("Unknown repository: " + parameters[SessionParameter.RepositoryId]);
+            string id = parameters[SessionParameter.RepositoryId];
+            if (!GetRepositories(parameters).Any(r => r.Id == id))
+                throw new ArgumentException("Unknown repository: " + id);
             string user;
             parameters.TryGetValue(SessionParameter.User, out user);
-            return new Store(folder, user);
+            return new Store(Path.Combine(RootFolder(parameters), id), user);
         }
 
         private static string RootFolder(IDictionary<string, string> parameters)

@@ -728,7 +728,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
             OperationResult result;
             client.GetCancelCheckOutResult(handle, out result);
 
-            ShowProgressText("Upload state: " + result);
+            ShowProgressText("Cancel checkout state: " + result);
         }
 
 
