@@ -127,6 +127,7 @@ public class AusblendenZeitreihen : Form
                     break;
             }
 
+            row.Tag = i;
             dataGridViewAusblenden.Rows.Add(row);
         }
 
@@ -212,9 +213,10 @@ public class AusblendenZeitreihen : Form
 
     void buttonOk_Click(object sender, EventArgs e)
     {
-        for (int i = 0; i < m_anz; i++)
+        for (int r = 0; r < m_anz; r++)
         {
-            DataGridViewRow dgvr = this.dataGridViewAusblenden.Rows[i];
+            DataGridViewRow dgvr = this.dataGridViewAusblenden.Rows[r];
+            int i = (int)dgvr.Tag;
             string zeitreihe = (dgvr.Cells[0] as DataGridViewTextBoxCell).Value as string;
             m_vThemen[i] = zeitreihe;
 
@@ -226,7 +228,9 @@ public class AusblendenZeitreihen : Form
 
 
             string liniendicke = (dgvr.Cells[2] as DataGridViewTextBoxCell).Value as string;
-            m_vLiniendicken[i] = Convert.ToInt32(liniendicke);
+            int dicke;
+            if (int.TryParse(liniendicke, out dicke))
+                m_vLiniendicken[i] = dicke;
 
             Color farbe = (dgvr.Cells[3] as DataGridViewTextBoxCell).Style.BackColor;
             m_vFarben[i] = farbe;
