@@ -226,7 +226,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             resultXml = null;
 
             IlcdRequestState state = GetActiveRequest(handle);
-            if (state != null && state.bComplete)
+            if (state != null && state.bComplete && state.response != null)
             {
                 // The response stream can be read only once, so only one of the two
                 // GetProcessItemDetails overloads yields data per handle.
@@ -245,10 +245,15 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             result = new IlcdProcessDataSet();
 
             IlcdRequestState state = GetActiveRequest(handle);
-            if (state != null && state.bComplete)
+            if (state != null && state.bComplete && state.response != null)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(processDataSet));
-                var dataSet = serializer.Deserialize(state.response.GetResponseStream()) as processDataSet;
+                processDataSet dataSet;
+                using (Stream responseStream = state.response.GetResponseStream())
+                {
+                    dataSet = serializer.Deserialize(responseStream) as processDataSet;
+                }
+                state.response.Close();
 
                 result.Name = dataSet.processInformation.dataSetInformation.name.baseName.Value;
                 result.UUID = dataSet.processInformation.dataSetInformation.UUID;
