@@ -89,7 +89,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
 
         private void OnTimer(object sender, EventArgs e)
         {
-            foreach (IntPtr handle in m_activeRequests.Keys)
+            foreach (IntPtr handle in m_activeRequests.Keys.ToList())
             {
                 var layout = m_activeRequests[handle];
                 var client = layout.Item1;
@@ -117,6 +117,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                     // The request is closed only after the handler has read its result, because
                     // the getters need it still registered.
                     client.CloseRequest(handle);
+                    m_activeRequests.Remove(handle);
                     ShowProgressText("Request completed");
                 }
             }
