@@ -88,7 +88,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
         /// handle.
         /// </summary>
         private void OnTimer(object sender, EventArgs e) {
-            foreach (IntPtr handle in m_activeRequests.Keys) {
+            foreach (IntPtr handle in new List<IntPtr>(m_activeRequests.Keys)) {
                 IBcfServiceClient client = m_activeRequests[handle].Item1;
                 if (client.IsRequestComplete(handle)) {
                     EnumRequestType reqType = m_activeRequests[handle].Item2;
@@ -105,6 +105,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
                         case EnumRequestType.reqExtensions: OnRequestCompleteExtensions(handle, client); break;
                     }
                     client.CloseRequest(handle);
+                    m_activeRequests.Remove(handle);
                     ShowProgressText("Request completed");
                 }
             }
@@ -161,7 +162,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
                 {
                     var bcfService = DataServiceFactory.CreateBcfService();
                     var credentials = new Credentials();
-                    bcfService.Connect(cbServices.SelectedValue.ToString(), credentials);
+                    bcfService.Connect(cbServices.Text, credentials);
 
                     IntPtr requestHandle = bcfService.StartSearchExtensions(cbProjectOid.Text);
                     m_activeRequests.Add(requestHandle, bcfService, EnumRequestType.reqExtensions);
@@ -184,7 +185,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
                 {
                     var bcfService = DataServiceFactory.CreateBcfService();
                     var credentials = new Credentials();
-                    bcfService.Connect(cbServices.SelectedValue.ToString(), credentials);
+                    bcfService.Connect(cbServices.Text, credentials);
 
                     IntPtr requestHandle = bcfService.StartSearchFiles(cbProjectOid.Text);
                     m_activeRequests.Add(requestHandle, bcfService, EnumRequestType.reqDocuments);
@@ -207,7 +208,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
                 {
                     var bcfService = DataServiceFactory.CreateBcfService();
                     var credentials = new Credentials();
-                    bcfService.Connect(cbServices.SelectedValue.ToString(), credentials);
+                    bcfService.Connect(cbServices.Text, credentials);
 
                     IntPtr requestHandle = bcfService.StartSearchTopics(cbProjectOid.Text);
                     m_activeRequests.Add(requestHandle, bcfService, EnumRequestType.reqTopics);
@@ -230,7 +231,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
                 {
                     var bcfService = DataServiceFactory.CreateBcfService();
                     var credentials = new Credentials();
-                    bcfService.Connect(cbServices.SelectedValue.ToString(), credentials);
+                    bcfService.Connect(cbServices.Text, credentials);
 
                     IntPtr requestHandle = bcfService.StartSearchTopicComments(cbProjectOid.Text, cbTopicOid.Text);
                     m_activeRequests.Add(requestHandle, bcfService, EnumRequestType.reqTopicComments);
