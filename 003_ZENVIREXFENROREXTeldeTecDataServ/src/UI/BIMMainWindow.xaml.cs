@@ -101,7 +101,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
         /// </summary>
         private void OnTimer(object sender, EventArgs e)
         {
-            foreach (IntPtr handle in m_activeRequests.Keys)
+            foreach (IntPtr handle in m_activeRequests.Keys.ToList())
             {
                 IBimServiceClient client = m_activeRequests[handle].Item1;
 
@@ -138,6 +138,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
                     // Closed only after the handler runs, because each handler reads its results
                     // through this handle.
                     client.CloseRequest(handle);
+                    m_activeRequests.Remove(handle);
                     ShowProgressText("Request completed");
                 }
             }
