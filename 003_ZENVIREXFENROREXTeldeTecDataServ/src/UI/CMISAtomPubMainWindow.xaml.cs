@@ -89,13 +89,13 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
         /// <summary>
         /// Polls all registered requests and sends each completed one to the handler for its type.
-        /// The handlers must not add to m_activeRequests, because changing a Dictionary while its
-        /// Keys are being enumerated throws.
+        /// The loop enumerates a copy of the keys, so completed entries can be removed from
+        /// m_activeRequests while it runs.
         /// </summary>
         private void OnTimer(object sender, EventArgs e)
         {
             // check for completed requests in the list of active requests
-            foreach (var handle in m_activeRequests.Keys)
+            foreach (var handle in new List<IntPtr>(m_activeRequests.Keys))
             {
                 var client = m_activeRequests[handle].Item1;
 
@@ -143,6 +143,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
                     // close the request
                     client.CloseRequest(handle);
+                    m_activeRequests.Remove(handle);
 
                     ShowProgressText("Request completed");
                 }
