@@ -233,12 +233,21 @@ namespace garriren.BCF_REST_API
                 string GivenStateToUse,
                 bool FetchTokenOnInstantiation)
             {
+                _ClientIdentifier = GivenClientIdentifier;
                 ServerURL = GivenBaseServerURL;
                 _StateToUse = GivenStateToUse;
 
                 if (GivenClientIdentifier == null || GivenClientSecret == null)
                 {
-                    if (AuthenticationInformation.oauth2_dynamic_client_reg_url != null)
+                    if (_ClientIdentifier != null && _ClientSecret != null)
+                    {
+                        // Use the credentials loaded from local settings
+                    }
+                    else if (AuthenticationInformation == null)
+                    {
+                        throw new WebException("Could not retrieve authentication information from the BCF server.");
+                    }
+                    else if (AuthenticationInformation.oauth2_dynamic_client_reg_url != null)
                     {
                         RegisterDynamically();
                     }
@@ -336,7 +345,7 @@ namespace garriren.BCF_REST_API
                     for (int idx = 0; idx < SerializedOAuth2s.Count; idx++)
                     {
                         OAuth2 Current = (OAuth2)Newtonsoft.Json.JsonConvert.DeserializeObject(SerializedOAuth2s[idx], typeof(OAuth2));
-                        if (Current.ServerURL.TrimEnd(new char[] { '/' }) == ServerURL.TrimEnd(new char[] { '/' }))
+                        if (Current.ServerURL.TrimEnd(new char[] { '/' }) == ServerURL.TrimEnd(new char[] { '/' }) && (_ClientIdentifier == null || Current.ClientIdentifier == _ClientIdentifier))
                         {
                             _ClientIdentifier = Current.ClientIdentifier;
                             _ClientSecret = Current.ClientSecret;
@@ -489,7 +498,7 @@ namespace garriren.BCF_REST_API
                     throw new SecurityException("The state is different than the one sent with the request.");
                 }
 
-                string CheckRegexPattern = "((\\?|&)code=.*?&)";
+                string CheckRegexPattern = "((\\?|&)code=[^&]*)";
                 string[] SplitUrl = Regex.Split(DecodedURL, CheckRegexPattern);
                 foreach (string Part in SplitUrl)
                 {
@@ -512,13 +521,13 @@ namespace garriren.BCF_REST_API
             {
                 string ReturnValue = "";
                 string DecodedURL = HttpUtility.UrlDecode(URL);
-                string RegexPattern = "((\\?|&)code=.*?&)";
+                string RegexPattern = "((\\?|&)code=[^&]*)";
                 string[] SplitUrl = Regex.Split(DecodedURL, RegexPattern);
                 foreach (string Part in SplitUrl)
                 {
                     if (Regex.IsMatch(Part, RegexPattern))
                     {
-                        ReturnValue = Part.Substring(6, Part.Length - 7);
+                        ReturnValue = Part.Substring(6);
                         break;
                     }
                 }
