@@ -106,12 +106,13 @@ namespace garriren.BCF_REST_API.REST
                             ThreadPool.QueueUserWorkItem((CurrentWorkItem) =>
                                 {
                                     HttpListenerContext CurrentContext = CurrentWorkItem as HttpListenerContext;
-                                    // Runs outside the try, so an exception here, or a null
-                                    // ResponseObject, skips closing the output stream.
-                                    ResponseObject Response = _ResponseMethod.Invoke(CurrentContext.Request);
+                                    // Runs inside the try, so the output stream is closed even
+                                    // when the response method throws.
+                                    ResponseObject Response = null;
 
                                     try
                                     {
+                                        Response = _ResponseMethod.Invoke(CurrentContext.Request);
                                         // Write the response info
                                         var Message = Response.ResponseMessage;
                                         var ResponseByteArray = Encoding.UTF8.GetBytes(Message);
@@ -128,7 +129,7 @@ namespace garriren.BCF_REST_API.REST
                                         // Closing the output stream completes the HTTP response;
                                         // the client waits until this happens.
                                         CurrentContext.Response.OutputStream.Close();
-                                        if (Response.StopServer)
+                                        if (Response != null && Response.StopServer)
                                         {
                                             // Stopping makes the blocking GetContext in the accept
                                             // loop throw, and the outer catch ends that loop.
