@@ -501,7 +501,7 @@ public partial class EnergyPlusWriter : IDisposable
   {
     switch (specType)
     {
-      case DEVICES_SPEC_TYPE.Absolute: return "LightingLevel";
+      case DEVICES_SPEC_TYPE.Absolute: return "EquipmentLevel";
       case DEVICES_SPEC_TYPE.WattsPerArea: return "Watts/Area";
       case DEVICES_SPEC_TYPE.WattsPerPerson: return "Watts/Person";
     }
