@@ -414,6 +414,7 @@ internal partial class Module1
 	}
 
 	internal static unsafe void DisposeRelationSet(NativeLayouts.eqj* set) {
+		cufv(set);
 	}
 
 	internal static unsafe void DisposeEntryRecord(NativeLayouts.NativeRecord067* record) {
@@ -1127,7 +1128,7 @@ internal partial class Module1
 	}
 
 	internal static unsafe bool AreBucketIteratorsEqual(boost.unordered.detail.iterator_detail.euz* iterator, boost.unordered.detail.iterator_detail.euz* other) {
-		return *(long*)iterator != *(long*)other;
+		return *(long*)iterator == *(long*)other;
 	}
 
 	internal static unsafe boost.unordered.detail.iterator_detail.euz* AdvanceBucketIterator(boost.unordered.detail.iterator_detail.euz* iterator) {
