@@ -14,7 +14,7 @@ namespace ZENVIREXBimViewer
         }
         public static string ToString(double d, int precision)
         {
-            return System.Xml.XmlConvert.ToString(d);
+            return System.Xml.XmlConvert.ToString(Math.Round(d, precision));
         }
 
         /// <summary>
