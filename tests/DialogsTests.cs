@@ -57,4 +57,29 @@ public class DialogsTests
             Assert.Equal(new[] { Color.Red.ToArgb(), Color.Blue.ToArgb() }, f.Select(c => c.ToArgb()).ToArray());
         }
     }
+
+    [Fact]
+    public void AusblendenZeitreihenHandsBackSortedRowsToTheirOwnSeriesAndKeepsAnUnreadableWidth()
+    {
+        var themen = new List<string> { "Temperatur", "Feuchte" };
+        var dicken = new List<int> { 1, 2 };
+        using (var form = new AusblendenZeitreihen(themen, new List<bool> { true, true }, dicken,
+            new List<Color> { Color.Red, Color.Blue }, new List<ChartDashStyle> { ChartDashStyle.Solid, ChartDashStyle.Dot }))
+        {
+            form.Show();
+            var grid = form.Controls.OfType<DataGridView>().Single();
+            grid.Sort(grid.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
+            Assert.Equal("Feuchte", grid.Rows[0].Cells[0].Value);
+            grid.Rows[0].Cells[2].Value = "7";
+            grid.Rows[1].Cells[2].Value = "dick";
+            form.Controls.OfType<Button>().Single(b => b.Text == "Übernehmen").PerformClick();
+
+            var t = new List<string> { null, null };
+            var d = new List<int> { 0, 0 };
+            form.getResultThemen(t);
+            form.getResultLiniendicke(d);
+            Assert.Equal(themen, t);
+            Assert.Equal(new[] { 1, 7 }, d.ToArray());
+        }
+    }
 }
