@@ -214,4 +214,16 @@ public class BcfTests : IDisposable
         Assert.Null(topic);
         Assert.Equal("Project nowhere not found", error);
     }
+
+    [Fact]
+    public void SavedCredentialsServeOnlyTheirOwnClient()
+    {
+        var saved = new OAuth2(server.BaseUrl);
+        Assert.Equal(client.ClientIdentifier, saved.ClientIdentifier);
+        Assert.Equal(client.Token, saved.Token);
+
+        var other = new OAuth2(server.BaseUrl, "other", "secret");
+        Assert.Equal("other", other.ClientIdentifier);
+        Assert.Null(other.Token);
+    }
 }
