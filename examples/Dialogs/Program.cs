@@ -1,4 +1,4 @@
-// Example: does the host program's part for the two dialogs of 002. It shows Jahreswerte with a
+// Example: does the host program's part for the two Dialogs forms. It shows Jahreswerte with a
 // few yearly values, then AusblendenZeitreihen with three series, and prints what the second
 // dialog hands back after "Übernehmen". With "--auto N" each dialog presses its accept button
 // by itself after N seconds, so the example also runs unattended (e.g. under xvfb-run).
