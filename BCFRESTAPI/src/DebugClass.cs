@@ -22,9 +22,9 @@ namespace garriren.BCF_REST_API
         [STAThread]
         public void DoDebug()
         {
-            var J = new OAuth2();
-            J.ServerURL = "https://bcf-server.example/bcf";
-            J.RefreshTokens();
+            var Login = new OAuth2();
+            Login.ServerURL = "https://bcf-server.example/bcf";
+            Login.RefreshTokens();
 
             string URL = "https://bcf-server.example/bcf/1.0/projects/1f365070-80f4-445e-8314-bcb556eaf767";
             
@@ -38,11 +38,11 @@ namespace garriren.BCF_REST_API
 
             for (int i = 0; i < Tries; i++)
             {
-                var D = new Perform_GET(URL, (object)J);
-                string T = D.ResponseString();
+                var Request = new Perform_GET(URL, Login);
+                string Response = Request.ResponseString();
                 EndTimes.Add(DateTime.Now);
                 Console.WriteLine("Current #" + i.ToString());
-                Console.WriteLine(T);
+                Console.WriteLine(Response);
             }
 
             double SumAfterFirstRequests = 0;

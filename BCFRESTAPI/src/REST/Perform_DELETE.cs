@@ -138,10 +138,10 @@ namespace garriren.BCF_REST_API.REST
             else if (HTTPBasicCredentials != null)
             {
                 // Append them to the request as HTTP Basic credentials
-                string THTTPBasicCredentials = HTTPBasicCredentials[0] + ":" + HTTPBasicCredentials[1];
+                string HTTPBasicCredentialString = HTTPBasicCredentials[0] + ":" + HTTPBasicCredentials[1];
                 // Encoding.Default is the machine's ANSI code page, so non-ASCII credentials
                 // encode differently across systems.
-                string Base64HTTPBasicCredentials = Convert.ToBase64String(Encoding.Default.GetBytes(THTTPBasicCredentials));
+                string Base64HTTPBasicCredentials = Convert.ToBase64String(Encoding.Default.GetBytes(HTTPBasicCredentialString));
                 R.Headers["Authorization"] = "Basic " + Base64HTTPBasicCredentials;
             }
             try

@@ -47,13 +47,13 @@ namespace garriren.BCF_REST_API.API.ProjectServices {
       // The first parameter present gets "?" and the rest "&". For example, page 2 with page size
       // 20 gives "/1.0/projects?page=2&page_size=20". Sort and filter strings are appended as
       // given, without URL encoding.
-      Perform_GET NewProjects      = new Perform_GET(OAuth2ToUse.ServerURL + "/1.0/projects" + ((StartPage != 0) ? "?page=" + StartPage : "") + ((PageSize != 0) ? ((StartPage != 0) ? "&" : "?") + "page_size=" + PageSize : "") + ((SortingParameters != null) ? ((StartPage != 0 || PageSize != 0) ? "&" : "?") + "sort=" + SortingParameters : "") + ((FilteringParameters != null) ? ((StartPage != 0 || PageSize != 0 || SortingParameters != null) ? "&" : "?") + "filter=" + FilteringParameters : ""), OAuth2ToUse);
+      Perform_GET GetProjects      = new Perform_GET(OAuth2ToUse.ServerURL + "/1.0/projects" + ((StartPage != 0) ? "?page=" + StartPage : "") + ((PageSize != 0) ? ((StartPage != 0) ? "&" : "?") + "page_size=" + PageSize : "") + ((SortingParameters != null) ? ((StartPage != 0 || PageSize != 0) ? "&" : "?") + "sort=" + SortingParameters : "") + ((FilteringParameters != null) ? ((StartPage != 0 || PageSize != 0 || SortingParameters != null) ? "&" : "?") + "filter=" + FilteringParameters : ""), OAuth2ToUse);
 
       try {
         string ResponseString;
 
         if (ClientETag != null) {
-          ResponseString = NewProjects.ResponseString(ClientETag, out ServerETag);
+          ResponseString = GetProjects.ResponseString(ClientETag, out ServerETag);
 
           // A matching ETag means the list has not changed, so null comes back with no error
           // message. Callers must keep their cached list in this case.
@@ -64,7 +64,7 @@ namespace garriren.BCF_REST_API.API.ProjectServices {
           }
         }
         else {
-          ResponseString = NewProjects.ResponseString(null, out ServerETag);
+          ResponseString = GetProjects.ResponseString(null, out ServerETag);
         }
 
         try {

@@ -28,10 +28,10 @@ namespace garriren.BCF_REST_API.API.ProjectServices.BCF_Services.Viewpoint
             Perform_GET myRequest = new Perform_GET(ViewpointInstance.snapshot.reference, OAuth2ToUse);
             try
             {
-                string contentType;
-                // The content type is read but not checked, so any body, even an error document,
+                string contentDisposition;
+                // The content disposition is read but not used, so any body, even an error document,
                 // comes back as bytes.
-                System.IO.MemoryStream stream = myRequest.ResponseStream(out contentType);
+                System.IO.MemoryStream stream = myRequest.ResponseStream(out contentDisposition);
                 try
                 {
                     try
