@@ -278,8 +278,7 @@ namespace garriren.BCF_REST_API
                 try
                 {
                     Perform_GET Request = new Perform_GET(this.ServerURL + "/auth");
-                    string Response = Request.ResponseString();
-                    this.AuthenticationInformation = auth_GET.CreateFromJSON(Response);
+                    this.AuthenticationInformation = auth_GET.CreateFromJSON(Request.ResponseString());
                 }
                 catch { }
             }

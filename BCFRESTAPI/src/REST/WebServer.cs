@@ -114,8 +114,7 @@ namespace garriren.BCF_REST_API.REST
                                     {
                                         Response = _ResponseMethod.Invoke(CurrentContext.Request);
                                         // Write the response info
-                                        var Message = Response.ResponseMessage;
-                                        var ResponseByteArray = Encoding.UTF8.GetBytes(Message);
+                                        var ResponseByteArray = Encoding.UTF8.GetBytes(Response.ResponseMessage);
                                         CurrentContext.Response.ContentLength64 = ResponseByteArray.Length;
                                         CurrentContext.Response.OutputStream.Write(ResponseByteArray, 0, ResponseByteArray.Length);
                                     }

@@ -89,8 +89,7 @@ namespace garriren.BCF_REST_API.SchemaGenerator
 
             // Round-trips the schema through JSON parsing to get indented output, because WriteTo
             // on a plain JsonTextWriter writes it unformatted.
-            string Output = JsonConvert.SerializeObject(JsonConvert.DeserializeObject(SW.ToString()), Formatting.Indented);
-            return Output;
+            return JsonConvert.SerializeObject(JsonConvert.DeserializeObject(SW.ToString()), Formatting.Indented);
         }
 
         private class SchemaObjects

@@ -20,9 +20,7 @@ namespace garriren.BCF_REST_API.API.ProjectServices.BCF_Services {
     }
 
     public static topic_GET Get(OAuth2 OAuth2ToUse, project_GET ProjectInstance, garriren.BCF_API.v1.Project_Services.BCF_Services.topic_POST TopicToPost, out string ErrorMessage) {
-      // The cast selects project_id on project_Base, which the delete path reads straight from
-      // project_GET.
-      Perform_POST PostATopic = new Perform_POST(OAuth2ToUse.ServerURL + "/1.0/projects/" + ((project_Base)ProjectInstance).project_id + "/topics", TopicToPost.CreateJSON(), OAuth2ToUse);
+      Perform_POST PostATopic = new Perform_POST(OAuth2ToUse.ServerURL + "/1.0/projects/" + ProjectInstance.project_id + "/topics", TopicToPost.CreateJSON(), OAuth2ToUse);
 
       try {
         string ResponseString = PostATopic.ResponseString();
