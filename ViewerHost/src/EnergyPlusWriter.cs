@@ -117,7 +117,7 @@ public partial class EnergyPlusWriter : IDisposable
     Electric,
   }
 
-  protected String m_ifdDatei;
+  protected String m_idfDatei;
   protected StreamWriter m_writer;
   protected CultureInfo m_ci_us_en;
 
@@ -131,9 +131,9 @@ public partial class EnergyPlusWriter : IDisposable
   /// The four schedule flags start false so each availability schedule is written at most once per
   /// file; open() runs last, after the fields are set.
   /// </summary>
-  public EnergyPlusWriter(String ifdDatei)
+  public EnergyPlusWriter(String idfDatei)
   {
-    m_ifdDatei = ifdDatei;
+    m_idfDatei = idfDatei;
 
     m_heatingAvailabilitySchedule_0_Written = false;
     m_heatingAvailabilitySchedule_1_Written = false;
@@ -267,10 +267,10 @@ public partial class EnergyPlusWriter : IDisposable
     // least twelve entries or indexing throws.
     for (int i = 0; i < 12; ++i)
     {
-      double gr = EnergyPlusParams.GroundReflectanceDefault[i];
+      double groundReflectance = EnergyPlusParams.GroundReflectanceDefault[i];
       // Two decimals are kept, so 0.2 becomes "0.20"; the culture keeps the decimal point a dot on
       // any system locale.
-      baseString += ", " + gr.ToString("F2", m_ci_us_en);
+      baseString += ", " + groundReflectance.ToString("F2", m_ci_us_en);
     }
 
     baseString += ";";
@@ -288,9 +288,9 @@ public partial class EnergyPlusWriter : IDisposable
 
     for (int i = 0; i < 12; ++i)
     {
-      double gr = EnergyPlusParams.GroundTemperatureDefault[i];
+      double groundTemperature = EnergyPlusParams.GroundTemperatureDefault[i];
       // One decimal is kept, so 18.25 may round to "18.3".
-      baseString += ", " + gr.ToString("F1", m_ci_us_en);
+      baseString += ", " + groundTemperature.ToString("F1", m_ci_us_en);
     }
 
     baseString += ";";

@@ -28,7 +28,7 @@ public unsafe partial class SvgWriter : IDisposable
 	{
 		writer.WriteEndElement();
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 
 	public void close()
@@ -38,7 +38,7 @@ public unsafe partial class SvgWriter : IDisposable
 		// written before this.
 		writer.Close();
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 
 	/// <summary>
@@ -102,7 +102,7 @@ public unsafe partial class SvgWriter : IDisposable
 		// Closes the font element opened at the start; the start and end calls must stay balanced.
 		writer.WriteEndElement();
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 
 	private void writePTO(Feature* pPlanObjektP)
@@ -119,7 +119,7 @@ public unsafe partial class SvgWriter : IDisposable
 		writer.WriteEndElement();
 		writer.WriteEndElement();
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -137,7 +137,7 @@ public unsafe partial class SvgWriter : IDisposable
 
 		GC.SuppressFinalize(this);
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 
 	private static double largeNumber = 1000.0;
@@ -172,7 +172,7 @@ public unsafe partial class PlanzReader : IDisposable
 
 		GC.SuppressFinalize(this);
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 }
 
@@ -202,6 +202,6 @@ public unsafe partial class PlanzListeGeneration : IDisposable
 
 		GC.SuppressFinalize(this);
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 }

@@ -28,7 +28,7 @@ namespace Microsoft.VisualC.MFC
 			get
 			{
 				IntPtr _result = (IntPtr)m_hWnd;
-				GC.KeepAlive((object)this);
+				GC.KeepAlive(this);
 
 				return _result;
 			}
@@ -75,7 +75,7 @@ class XMLSchemaValidator : IDisposable
 
 		GC.SuppressFinalize(this);
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 }
 
@@ -118,83 +118,83 @@ internal unsafe partial class GMLWriter : IDisposable
 	/// </summary>
 	protected string createGmlFileName(string fileName, GML_SCHEMA_TYPE gmlSchemaType)
 	{
-		string _s;
+		string suffix;
 
 		switch (gmlSchemaType)
 		{
 		case GML_SCHEMA_TYPE.CITYGML_0_4_0:
 		{
-			_s = "_CityML_0_4_0";
+			suffix = "_CityML_0_4_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.CITYGML_1_0:
 		{
-			_s = "_CityML_1_0";
+			suffix = "_CityML_1_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.CITYGML_2_0:
 		{
-			_s = "_CityML_2_0";
+			suffix = "_CityML_2_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_2_0:
 		{
-			_s = "_XPlanGML_2_0";
+			suffix = "_XPlanGML_2_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_3_0:
 		{
-			_s = "_XPlanGML_3_0";
+			suffix = "_XPlanGML_3_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_4_0:
 		{
-			_s = "_XPlanGML_4_0";
+			suffix = "_XPlanGML_4_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_4_1:
 		{
-			_s = "_XPlanGML_4_1";
+			suffix = "_XPlanGML_4_1";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_5_0:
 		{
-			_s = "_XPlanGML_5_0";
+			suffix = "_XPlanGML_5_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_5_1:
 		{
-			_s = "_XPlanGML_5_1";
+			suffix = "_XPlanGML_5_1";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_5_2:
 		{
-			_s = "_XPlanGML_5_2";
+			suffix = "_XPlanGML_5_2";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_5_3:
 		{
-			_s = "_XPlanGML_5_3";
+			suffix = "_XPlanGML_5_3";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_5_4:
 		{
-			_s = "_XPlanGML_5_4";
+			suffix = "_XPlanGML_5_4";
 			break;
 		}
 		case GML_SCHEMA_TYPE.XPLANGML_6_0:
 		{
-			_s = "_XPlanGML_6_0";
+			suffix = "_XPlanGML_6_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.GNDE_1_0:
 		{
-			_s = "_GNDE_1_0";
+			suffix = "_GNDE_1_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.GEOSCIML_2_0:
 		{
-			_s = "_GeoSciML_2_0";
+			suffix = "_GeoSciML_2_0";
 			break;
 		}
 		// These three versions share one suffix. NAS and ALKIS suffixes have no leading
@@ -203,53 +203,51 @@ internal unsafe partial class GMLWriter : IDisposable
 		case GML_SCHEMA_TYPE.NAS_5_1_1:
 		case GML_SCHEMA_TYPE.NAS_6_0:
 		{
-			_s = "NAS_6_0";
+			suffix = "NAS_6_0";
 			break;
 		}
 		case GML_SCHEMA_TYPE.NAS_7_1_2:
 		{
-			_s = "NAS_7_1_2";
+			suffix = "NAS_7_1_2";
 			break;
 		}
 		case GML_SCHEMA_TYPE.ALKIS_2_0:
 		{
-			_s = "ALKIS_2_0";
+			suffix = "ALKIS_2_0";
 			break;
 		}
 		default:
 		{
-			_s = "";
+			suffix = "";
 			break;
 		}
 		}
 
-		int j = fileName.LastIndexOf('.');
+		int dotIndex = fileName.LastIndexOf('.');
 
-		string r;
+		string result;
 
 		// A dot at index 0 does not count as an extension, so ".gml" becomes ".gml_XPlanGML_5_1".
 		// With no dot the suffix is appended at the end.
-		if (j > 0)
+		if (dotIndex > 0)
 		{
-			r = fileName.Insert(j, _s);
+			result = fileName.Insert(dotIndex, suffix);
 		}
 		else
 		{
-			r = fileName.Insert(fileName.Length, _s);
+			result = fileName.Insert(fileName.Length, suffix);
 		}
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 
-		return r;
+		return result;
 	}
 
 	protected unsafe void writeFeatureMember(Feature* pFeatureP)
 	{
-		bool _written = true;
-
 		// Features already marked as written are skipped; the member element is opened and closed
 		// only around a feature not yet written.
-		if (getIsWritten(pFeatureP) != _written)
+		if (!getIsWritten(pFeatureP))
 		{
 			writer.WriteStartElement(FEATURE_MEMBER_NAME_OUTPUT);
 
@@ -257,7 +255,7 @@ internal unsafe partial class GMLWriter : IDisposable
 
 			writer.WriteEndElement();
 
-			GC.KeepAlive((object)this);
+			GC.KeepAlive(this);
 		}
 	}
 
@@ -275,6 +273,6 @@ internal unsafe partial class GMLWriter : IDisposable
 
 		GC.SuppressFinalize(this);
 
-		GC.KeepAlive((object)this);
+		GC.KeepAlive(this);
 	}
 }
