@@ -1114,13 +1114,13 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             // The request is registered before DownloadDataAsync starts, because the returned
             // handle must already resolve to this state while bComplete is still false.
             // GetDownloadResult then reports Pending until the completion handler flips the flag.
-            nint processID = AddActiveRequest(state);
+            nint handle = AddActiveRequest(state);
 
             // The state object is passed as the user token. OnDownloadComplete reads it back from
             // e.UserState, which is the only link between the finished download and the handle the
             // caller holds.
             webClient.DownloadDataAsync(address, state);
-            return processID;
+            return handle;
         }
         bool IFileService.GetDownloadResult(nint handle, out OperationResult result)
         {

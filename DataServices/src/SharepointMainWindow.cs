@@ -91,12 +91,12 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         {
             foreach (IntPtr handle in m_activeRequests.Keys.ToList())
             {
-                var layout = m_activeRequests[handle];
-                var client = layout.Item1;
+                var entry = m_activeRequests[handle];
+                var client = entry.Item1;
 
                 if (client.IsRequestComplete(handle))
                 {
-                    switch (layout.Item2)
+                    switch (entry.Item2)
                     {
                         case EnumRequestType.reqLists :
                             OnRequestCompleteGetListCollection(handle, client);

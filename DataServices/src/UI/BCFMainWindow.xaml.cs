@@ -393,13 +393,13 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
         private void OnRequestCompleteDocuments(IntPtr handle, IBcfServiceClient client) {
             client.GetFiles(handle, out DocumentItemList resultItems);
 
-            StringCollection commentIdCollection = new StringCollection();
+            StringCollection fileIdCollection = new StringCollection();
             StringBuilder result = new StringBuilder();
             // A null list is handled like an empty one: the combo box ends up empty and no text is
             // appended.
             if (resultItems != null) {
                 foreach (var bcfFileItem in resultItems) {
-                    commentIdCollection.Add(bcfFileItem.Oid);
+                    fileIdCollection.Add(bcfFileItem.Oid);
 
                     result.AppendFormat("File '{0}' ({1}) - {3} Bytes", bcfFileItem.Name, bcfFileItem.Oid, bcfFileItem.LocationOid, bcfFileItem.Size);
                     result.AppendLine();
@@ -408,7 +408,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
             // File Oids go into the topic box. The Download button reads that box as its topic.
             cbTopicOid.Items.Clear();
-            BCFMainWindow.FillComboBoxItems(cbTopicOid, commentIdCollection);
+            BCFMainWindow.FillComboBoxItems(cbTopicOid, fileIdCollection);
 
             txtResult.Text += result.ToString();
         }

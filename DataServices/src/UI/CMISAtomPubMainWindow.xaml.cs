@@ -505,10 +505,10 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices.UI
 
                     // This is the selected object's ID, the document being checked in, not a
                     // parent folder.
-                    var folderId = SelectedObjectId();
+                    var objectId = SelectedObjectId();
 
                     // format of the 2nd parameter is: "<repository ID>:<object ID>:<Mime Type>"
-                    var descOid = string.Join(":", cbRepository.Text, folderId, cbMimeType.Text);
+                    var descOid = string.Join(":", cbRepository.Text, objectId, cbMimeType.Text);
 
                     var handle = client.StartCheckIn(cbFileName.Text, descOid, false, "Automagically checked in version");
 
