@@ -141,8 +141,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -197,8 +196,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -249,8 +247,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName,m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName,m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -304,8 +301,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -353,8 +349,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/PluginInterface");
                 org.bimserver.soap11.PluginInterface.PluginInterfaceClient pluginClient = new org.bimserver.soap11.PluginInterface.PluginInterfaceClient(BimServerBinding(), addr);
                 pluginClient.Endpoint.Behaviors.Add(m_CookieManager);
@@ -376,8 +371,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/PluginInterface");
                 org.bimserver.soap11.PluginInterface.PluginInterfaceClient pluginClient = new org.bimserver.soap11.PluginInterface.PluginInterfaceClient(BimServerBinding(), addr);
                 pluginClient.Endpoint.Behaviors.Add(m_CookieManager);
@@ -459,8 +453,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authClient = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authClient.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authClient.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authClient.login(m_Credentials.UserName, m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 iService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -555,8 +548,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -641,8 +633,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/ServiceInterface");
                 ServiceInterfaceClient serviceClient = new ServiceInterfaceClient(BimServerBinding(), addr);
                 serviceClient.Endpoint.Behaviors.Add(m_CookieManager);
@@ -715,8 +706,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1AuthInterface");
                 Bimsie1AuthInterfaceClient authService = new Bimsie1AuthInterfaceClient(BimServerBinding(), addr);
                 authService.Endpoint.Behaviors.Add(m_CookieManager);
-                string sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
-                m_sessionToken = sessionToken;
+                m_sessionToken = authService.login(m_Credentials.UserName, m_Credentials.Password);
 
                 addr = new EndpointAddress(m_ServiceURI + "/soap11/ServiceInterface");
                 ServiceInterfaceClient serviceClient = new ServiceInterfaceClient(BimServerBinding(), addr);
@@ -870,12 +860,12 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             // Missing revision or sub project arrays become empty arrays, so callers never get
             // null here.
             if (proj.revisions != null)
-                result.Revisions = proj.revisions.Cast<long>().ToArray();
+                result.Revisions = proj.revisions.ToArray();
             else
                 result.Revisions = new long[]{};
 
             if (proj.subProjects != null)
-                result.SubProjects = proj.subProjects.Cast<long>().ToArray();
+                result.SubProjects = proj.subProjects.ToArray();
             else
                 result.SubProjects = new long[]{};
             return result;

@@ -193,8 +193,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 request.ContentType = "text/xml;charset=utf-8";
                 try
                 {
-                    HttpWebResponse response = request.GetResponse() as HttpWebResponse;
-                    state.response = response;
+                    state.response = request.GetResponse() as HttpWebResponse;
                 }
                 catch (Exception ex)
                 {

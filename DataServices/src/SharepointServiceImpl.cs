@@ -77,12 +77,12 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 soapClient.ClientCredentials.UserName.UserName = m_Credentials.UserName;
                 soapClient.ClientCredentials.UserName.Password = m_Credentials.Password;
 
-                XElement allaListsResult = soapClient.GetListCollection();
+                XElement listCollection = soapClient.GetListCollection();
 
                 // The SOAP call is synchronous, so the request is stored already complete. A
                 // handle is issued only after the call succeeded.
                 request.bComplete = true;
-                request.ListCollection = allaListsResult;
+                request.ListCollection = listCollection;
 
                 return AddActiveRequest(request);
             }
@@ -155,10 +155,10 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 soapClient.ClientCredentials.UserName.UserName = m_Credentials.UserName;
                 soapClient.ClientCredentials.UserName.Password = m_Credentials.Password;
 
-                XElement allaListsResult = soapClient.GetList(filter);
+                XElement listResult = soapClient.GetList(filter);
 
                 request.bComplete = true;
-                request.ListCollection = allaListsResult;
+                request.ListCollection = listResult;
 
                 return AddActiveRequest(request);
             }
@@ -241,10 +241,10 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                     }
                 }
 
-                XElement allaTasksResult = soapClient.GetListItems(listName, string.Empty, null, xColumns, string.Empty, null, null);
+                XElement listItems = soapClient.GetListItems(listName, string.Empty, null, xColumns, string.Empty, null, null);
 
                 request.bComplete = true;
-                request.ListCollection = allaTasksResult;
+                request.ListCollection = listItems;
 
                 return AddActiveRequest(request);
             }
@@ -339,12 +339,9 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 string result = soapClient.GetListItems(filter, null, null, 100 /* no. of max elements*/);
 
 
-                // convert string to xml
-
-                string xmlOutput = result;
                 
                 // convert string to stream
-                byte[] byteArray = Encoding.UTF8.GetBytes(xmlOutput);
+                byte[] byteArray = Encoding.UTF8.GetBytes(result);
                 MemoryStream stream = new MemoryStream(byteArray);
 
                 // convert stream to xml
