@@ -252,7 +252,6 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                 {
                     dataSet = serializer.Deserialize(responseStream) as processDataSet;
                 }
-                state.response.Close();
 
                 result.Name = dataSet.processInformation.dataSetInformation.name.baseName.Value;
                 result.UUID = dataSet.processInformation.dataSetInformation.UUID;
