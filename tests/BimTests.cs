@@ -143,6 +143,18 @@ public class BimTests : IDisposable
     }
 
     [Fact]
+    public void FailedDownloadEndsAsFailureWithTheServersError()
+    {
+        IntPtr handle = bim.StartDownload(null, "999");
+        for (int i = 0; i < 300 && !bim.IsRequestComplete(handle); i++)
+            Thread.Sleep(100);
+        OperationResult result;
+        Assert.True(bim.GetDownloadResult(handle, out result));
+        Assert.Equal(OperationResult.failure, result);
+        Assert.Contains("No revision with oid 999", bim.GetErrorMessage(handle));
+    }
+
+    [Fact]
     public void SerializersAndDeserializersAreListed()
     {
         BimSerializerList serializers, deserializers;

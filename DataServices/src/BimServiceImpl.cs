@@ -490,14 +490,20 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
 
         /// <summary>
         /// Fetches the prepared file for the action id, then asks the server to release that long
-        /// action. A null result ends the operation but leaves the result none.
+        /// action. A null result ends the operation but leaves the result none; a failed download
+        /// request ends it as failure, with its error kept for GetErrorMessage.
         /// </summary>
         bool IFileService.GetDownloadResult(IntPtr handle, out OperationResult result)
         {
             bool operationFinished = false;
             result = OperationResult.none;
             BIMRequestState state = GetActiveRequest(handle);
-            if ((state != null) && (state.bComplete == true))
+            if ((state != null) && (state.bComplete == true) && !string.IsNullOrEmpty(state.sError))
+            {
+                result = OperationResult.failure;
+                operationFinished = true;
+            }
+            else if ((state != null) && (state.bComplete == true))
             {
                 EndpointAddress addr = new EndpointAddress(m_ServiceURI + "/soap11/Bimsie1ServiceInterface");
                 Bimsie1ServiceInterfaceClient bimService = new Bimsie1ServiceInterfaceClient(BimServerBinding(), addr);
@@ -806,14 +812,16 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         #endregion
         #region helpers
         /// <summary>
-        /// New binding per client. MTOM carries the model files as binary parts; cookies are
-        /// handled by the shared behaviour, not by the binding; each send may take up to 3 minutes
-        /// and replies up to 1,000,000,000 bytes are accepted.
+        /// New binding per client. MTOM carries the model files as binary parts; an https
+        /// address is reached over TLS, so the login's user name and password are not sent in
+        /// clear text; cookies are handled by the shared behaviour, not by the binding; each send
+        /// may take up to 3 minutes and replies up to 1,000,000,000 bytes are accepted.
         /// </summary>
-        private static BasicHttpBinding BimServerBinding()
+        private BasicHttpBinding BimServerBinding()
         {
             return new BasicHttpBinding
             {
+                Security = { Mode = m_ServiceURI.StartsWith("https:", StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None },
                 MessageEncoding = WSMessageEncoding.Mtom,
                 AllowCookies = false,
                 SendTimeout = new TimeSpan(0, 3, 0),
