@@ -276,7 +276,8 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             {
                 results = new SharepointDataCollection();
 
-                results.columnNames = request.columns;
+                // Without requested columns, no column is read and each item holds no value.
+                results.columnNames = request.columns ?? new string[0];
 
                 XElement root = request.ListCollection;
                 // Rows sit under rs:data in the rowset namespace, and each z:row element is in the
@@ -452,8 +453,8 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                         SendTimeout = new System.TimeSpan(0,3,0),
                         MaxReceivedMessageSize = 1000000000
                     };
-                // The basic case and any other AuthType value share this binding, which also uses
-                // MTOM message encoding.
+                // The basic case and any other AuthType value share this binding, which uses text
+                // message encoding, as the ASMX services accept no MTOM.
                 case SharepointCredentials.EAuthType.basic:
                 default:
                     return new System.ServiceModel.BasicHttpBinding {
@@ -469,7 +470,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
                                 ClientCredentialType = System.ServiceModel.BasicHttpMessageCredentialType.UserName
                             }
                         },
-                        MessageEncoding=System.ServiceModel.WSMessageEncoding.Mtom,
+                        MessageEncoding=System.ServiceModel.WSMessageEncoding.Text,
                         AllowCookies = false,
                         SendTimeout = new System.TimeSpan(0,3,0),
                         MaxReceivedMessageSize = 1000000000
