@@ -81,8 +81,8 @@ namespace garriren.BCF_REST_API.REST
         private string _ResponseContentDisposition { get; set; }
         public MemoryStream ResponseStream(out string ResponseContentDisposition)
         {
-            // Shares the cache with ResponseString. Calling ResponseString first disposes this
-            // stream through its StreamReader.
+            // Shares the cache with ResponseString. After ResponseString this stream is still
+            // open and rewound.
             if (_ResponseStream == null)
             {
                 PerformRequest();
@@ -98,10 +98,11 @@ namespace garriren.BCF_REST_API.REST
             PerformRequest();
             if (_ResponseStream != null)
             {
-                using (var SR = new StreamReader(_ResponseStream))
+                using (var SR = new StreamReader(_ResponseStream, Encoding.UTF8, true, 1024, true))
                 {
                     _ResponseString = SR.ReadToEnd();
                 }
+                _ResponseStream.Position = 0;
             }
             else
             {

@@ -86,10 +86,11 @@ namespace garriren.BCF_REST_API.REST
             PerformRequest();
             if (_ResponseStream != null)
             {
-                using (var SR = new StreamReader(_ResponseStream))
+                using (var SR = new StreamReader(_ResponseStream, System.Text.Encoding.UTF8, true, 1024, true))
                 {
                     _ResponseString = SR.ReadToEnd();
                 }
+                _ResponseStream.Position = 0;
             }
             else
             {

@@ -201,7 +201,7 @@ namespace garriren.BCF_REST_API.REST {
         /// </summary>
         public MemoryStream ResponseStream(out string ResponseContentDisposition) {
             // Shares no cache check with ResponseString: a call after ResponseString finds the
-            // stream set and returns it without a new request.
+            // stream set and returns it, rewound, without a new request.
             if (_ResponseStream == null) {
                 PerformRequest();
             }
@@ -223,11 +223,12 @@ namespace garriren.BCF_REST_API.REST {
         private void PerformStringRequest() {
             PerformRequest();
             if (_ResponseStream != null) {
-                // Disposing the reader also disposes _ResponseStream, so after ResponseString the
-                // cached stream is closed and the string is the only usable result.
-                using (StreamReader ResponseReader = new StreamReader(_ResponseStream)) {
+                // The reader leaves _ResponseStream open and it is rewound, so ResponseStream
+                // still returns the whole response after ResponseString.
+                using (StreamReader ResponseReader = new StreamReader(_ResponseStream, Encoding.UTF8, true, 1024, true)) {
                     _ResponseString = ResponseReader.ReadToEnd();
                 }
+                _ResponseStream.Position = 0;
             } else {
                 // Reached only when the error path supplied no stream, so callers get an empty
                 // string rather than null.
