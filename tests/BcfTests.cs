@@ -9,6 +9,7 @@ using garriren.BCF_REST_API.Properties;
 using garriren.BCF_REST_API.REST;
 using Newtonsoft.Json;
 using Xunit;
+using ZENVIREX.FENROREX.TeldeTec.DataServiceInterfaces;
 using Api = garriren.BCF_REST_API.API.ProjectServices;
 using Dto = garriren.BCF_API.v1.Project_Services;
 
@@ -117,6 +118,31 @@ public class BcfTests : IDisposable
         var documents = Api.BCF_Services.Document.documents_GET.Get(client, project, out string error);
         Assert.Null(error);
         Assert.Equal(new[] { "plan.pdf", "model.ifc" }, documents.Select(d => d.filename));
+    }
+
+    [Fact]
+    public void ServiceReportsAFailedDownloadAsFailure()
+    {
+        IBcfServiceClient bcf = DataServiceFactory.CreateBcfService();
+        bcf.Connect(server.BaseUrl, new Credentials());
+        IntPtr handle = bcf.StartDownload(project.project_id, "missing");
+        for (int i = 0; i < 100 && !bcf.IsRequestComplete(handle); i++)
+            System.Threading.Thread.Sleep(100);
+        Assert.True(bcf.GetDownloadResult(handle, out OperationResult result));
+        Assert.Equal(OperationResult.failure, result);
+        Assert.Contains("404", bcf.GetErrorMessage(handle));
+        Assert.False(bcf.SaveDownloadFile(handle, Path.GetTempFileName()));
+    }
+
+    [Fact]
+    public void ResponseStreamAfterResponseStringHoldsTheSameReply()
+    {
+        var post = new Perform_POST(server.BaseUrl + "/1.0/projects", JsonConvert.SerializeObject(new { name = "Annex" }), client);
+        string posted = post.ResponseString();
+        Assert.Contains("Annex", posted);
+        Assert.Equal(posted, new StreamReader(post.ResponseStream(out _)).ReadToEnd());
+        var get = new Perform_GET(server.BaseUrl + "/1.0/projects", client);
+        Assert.Equal(get.ResponseString(), new StreamReader(get.ResponseStream(out _)).ReadToEnd());
     }
 
     [Fact]

@@ -1130,7 +1130,7 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
             BCFRequestState state = GetActiveRequest(handle);
             if (state != null && state.bComplete)
             {
-                result = OperationResult.success;
+                result = string.IsNullOrEmpty(state.sError) ? OperationResult.success : OperationResult.failure;
                 bResult = true;
             }
             return bResult;
@@ -1169,9 +1169,8 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
         private void OnDownloadComplete (object sender, DownloadDataCompletedEventArgs e)
         {
             BCFRequestState state = e.UserState as BCFRequestState;
-            // A cancelled or failed download leaves bComplete false and tempFileName null. The
-            // handle then stays Pending for good and SaveDownloadFile returns false; no error is
-            // surfaced.
+            // A cancelled or failed download completes with its error and tempFileName null, so
+            // GetDownloadResult reports failure and SaveDownloadFile returns false.
             if (e.Cancelled == false && e.Error == null)
             {
                 var filedata = e.Result;
@@ -1184,6 +1183,11 @@ namespace ZENVIREX.FENROREX.TeldeTec.DataServices
 
                 // Completion is flagged only after the temp file is fully written and closed. A
                 // poller therefore never sees bComplete without a readable file.
+                state.bComplete = true;
+            }
+            else
+            {
+                state.sError = BasicRequestState.ToErrorString(e.Error);
                 state.bComplete = true;
             }
         }
