@@ -563,13 +563,14 @@ public partial class EnergyPlusWriter : IDisposable
 
 #region IDisposable Members
 /// <summary>
-/// Only finalization is suppressed here; the stream is released through close(), not through
-/// Dispose.
+/// Disposing the writer flushes and closes the file, as close() does; after close() it does
+/// nothing more.
 /// </summary>
 protected virtual void Dispose(bool disposing)
   {
     if (disposing)
     {
+      m_writer.Dispose();
       GC.SuppressFinalize(this);
     }
   }

@@ -24,12 +24,13 @@ internal partial class Module1 {
 
     /// <summary>
     /// All helpers here treat a pointer as an 8-byte long, so these layouts assume a 64-bit
-    /// process. The node returned by LowerBoundDictionaryTree is stored as the result iterator. No
-    /// key equality test happens here, so the caller has to check whether that node really holds
-    /// key, for example against GetDictionaryTreeEnd.
+    /// process. The node returned by LowerBoundDictionaryTree is the first whose key (at offset 32)
+    /// is not less than key; it is stored as the result iterator only when it holds key, else the
+    /// head, so callers compare against GetDictionaryTreeEnd.
     /// </summary>
     internal static unsafe NativeLayouts.SizedBlock8Bytes35* FindDictionaryTreeKey(NativeLayouts.Chunk16_010* tree, NativeLayouts.SizedBlock8Bytes35* result, NativeLayouts.NativeString* key) {
-        *(long*)result = (long)LowerBoundDictionaryTree(tree, key);
+        long node = (long)LowerBoundDictionaryTree(tree, key);
+        *(long*)result = (node == *(long*)tree || IsLessThanWideString(key, (NativeLayouts.NativeString*)(node + 32))) ? *(long*)tree : node;
         return result;
     }
 
